@@ -49,16 +49,15 @@ namespace WizardPRI.Tests
         [Fact]
         public void ReadConfFallsBackToDefaultWhenFileIsNoEncryptedConf()
         {
-            WizrdPriConfMng mng = new WizrdPriConfMng();
-            mng.SaveConf(new WizrdPriConf());
-            File.WriteAllText(Path.Combine(dir, "Wizard.conf"), "<WizardSaveFolder><savefolder>plain</savefolder></WizardSaveFolder>");
+            string file = Path.Combine(dir, "Wizard.conf");
+            File.WriteAllText(file, "<WizardSaveFolder><savefolder>plain</savefolder></WizardSaveFolder>");
 
             WizrdPriConf conf = new WizrdPriConf();
-            Assert.True(mng.ReadConf(ref conf));
+            Assert.True(new WizrdPriConfMng().ReadConf(ref conf));
             Assert.Equal(dir + "\\pbxfiles", conf.savefolder);
 
             WizrdPriConf again = new WizrdPriConf();
-            Assert.True(new UserRemember<WizrdPriConf>(Path.Combine(dir, "Wizard.conf")).LoadCrypt(ref again));
+            Assert.True(new UserRemember<WizrdPriConf>(file).LoadCrypt(ref again));
             Assert.Equal(dir + "\\pbxfiles", again.savefolder);
         }
     }
